@@ -10,13 +10,16 @@ public class Example
 {
     public static void Main()
     {
-        new GameObject("UI Camera").AddComponent<UICamera>();
+        GameObject camera = new GameObject("UI Camera");
+        camera.AddComponent<UICamera>();
         GameObject canvas = new GameObject("Canvas");
         Asd asd = canvas.AddComponent<Asd>();
         asd.hjk = new GameObject[] { new GameObject("Button"), new GameObject("Panel") };
         Result result = canvas.AddComponent<Result>();
         result.GameWin_0 = new GameObject("GameWin");
+        camera.SendMessage("Start");
         canvas.SendMessage("Start");
+        camera.SendMessage("Update");
         canvas.SendMessage("Update");
 
         Console.WriteLine("Asd.hjk: " + string.Join(", ", Array.ConvertAll(asd.hjk, o => o.name)));
