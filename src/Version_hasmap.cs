@@ -12,7 +12,7 @@ public class  Version_hasmap
     public string  sdk_version {get;set;}//版本号
 
     /// <summary>
-    /// Per the field's own note, the add-on's source is 3.
+    /// Per the field's own note, the SDK's source is 3.
     /// </summary>
     public string  source_id {get;set;}//来源ID  sdk是3
 
